@@ -31,7 +31,7 @@ namespace DateTimeContinuousAxisExample
                 LabelFormat="ddd hh:mm tt", 
                 Title = "Vertical DateTimeContinuous Axis", 
                 Minimum = new DateTime(2011, 7, 5, 0, 0, 0), 
-                Maximum = new DateTime(2011, 7, 9, 0, 0, 0), 
+                Maximum = new DateTime(2011, 7, 10, 0, 0, 0), 
                 MajorStepUnit = Telerik.Charting.TimeInterval.Hour, 
                 MajorStep = 12
             };

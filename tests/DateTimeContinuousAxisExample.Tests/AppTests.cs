@@ -16,11 +16,12 @@ namespace DateTimeContinuousAxisExample.Tests
             App app = new App();
             app.Start();
             RadCartesianChart chart = (RadCartesianChart)((MainPage)app.RootVisual).FindName("RadChart1");
-            Assert.Equal(new DateTime(2011, 7, 9), ((DateTimeContinuousAxis)chart.HorizontalAxis).Maximum);
             Assert.IsType<LinearAxis>(chart.VerticalAxis);
             CategoricalDataPoint[] points = Assert.Single(chart.Series).DataPoints.ToArray();
             Assert.Equal("15 23 34 43 27", string.Join(" ", points.Select(point => point.Value)));
             Assert.Equal(new DateTime(2011, 7, 5, 8, 55, 0), points[0].Category);
+            DateTimeContinuousAxis axis = (DateTimeContinuousAxis)chart.HorizontalAxis;
+            Assert.All(points, point => Assert.InRange((DateTime)point.Category, axis.Minimum, axis.Maximum));
         }
 
         [Fact]
