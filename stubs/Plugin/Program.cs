@@ -1,6 +1,5 @@
 // Stand-in for the Silverlight plug-in: it starts App, prints the chart's data points and stops App.
 using System;
-using System.Windows.Controls;
 using Telerik.Charting;
 using Telerik.Windows.Controls;
 namespace DateTimeContinuousAxisExample.Plugin
@@ -11,7 +10,7 @@ namespace DateTimeContinuousAxisExample.Plugin
         {
             App app = new App();
             app.Start();
-            RadCartesianChart chart = (RadCartesianChart)((UserControl)app.RootVisual).FindName("RadChart1");
+            RadCartesianChart chart = (RadCartesianChart)app.RootVisual.FindName("RadChart1");
             foreach (CategoricalDataPoint point in chart.Series[0].DataPoints)
             {
                 Console.WriteLine(((DateTime)point.Category).ToString(chart.HorizontalAxis.LabelFormat) + " " + point.Value);
